@@ -80,7 +80,7 @@ namespace Infoking.BizPeri.Windows.Control
         protected override void SetDataGridInColumn(DataGrid value)
         {
             base.SetDataGridInColumn(value);
-            if (value != null && comboBox.Parent != value)
+            if (value != null)
                 value.Controls.Add(comboBox);
         }
 
@@ -125,7 +125,6 @@ namespace Infoking.BizPeri.Windows.Control
                 SelectedName = comboBox.Text;
                 SelectedValue1 = comboBox.SelectedItem;
                 SetColumnValueAtRow(dataSource, rowNum, SelectedNo ?? DBNull.Value);
-                chosen = false;
             }
             Invalidate();
             return true;
