@@ -29,7 +29,8 @@ namespace Infoking.BizPeri.Windows.Control
         public string NoMember { get; set; }
 
         /// <summary>
-        /// Paints the grid, then the row numbers into the visible row headers.
+        /// Paints the grid, then the row numbers into the visible row headers, which stay put when
+        /// the columns scroll sideways.
         /// </summary>
         protected override void OnPaint(PaintEventArgs e)
         {
@@ -45,7 +46,7 @@ namespace Infoking.BizPeri.Windows.Control
                     Rectangle cell = GetCellBounds(row, 0);
                     if (cell.Bottom <= 0 || cell.Top >= ClientSize.Height)
                         continue;
-                    RectangleF header = new RectangleF(cell.X - RowHeaderWidth, cell.Y, RowHeaderWidth - 2, cell.Height);
+                    RectangleF header = new RectangleF(cell.X + HorizScrollBar.Value - RowHeaderWidth, cell.Y, RowHeaderWidth - 2, cell.Height);
                     e.Graphics.DrawString((RowBeginIndex + row).ToString(), HeaderFont, brush, header, format);
                 }
             }
