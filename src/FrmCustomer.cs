@@ -1660,7 +1660,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.dgExchangeBill.CaptionBackColor = System.Drawing.Color.LightSteelBlue;
             this.dgExchangeBill.DataMember = "";
             this.dgExchangeBill.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dgExchangeBill.ForeColor = System.Drawing.SystemColors.Window;
+            this.dgExchangeBill.ForeColor = System.Drawing.SystemColors.WindowText;
             this.dgExchangeBill.HeaderForeColor = System.Drawing.SystemColors.ControlText;
             this.dgExchangeBill.Location = new System.Drawing.Point(0, 60);
             this.dgExchangeBill.Name = "dgExchangeBill";

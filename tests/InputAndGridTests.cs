@@ -83,6 +83,29 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
         }
 
         [Fact]
+        public void DocumentListDrawsItsRowsInReadableText()
+        {
+            using (FrmCustomer form = User.Opens())
+            {
+                IKDataGridEx grid = form.Find<IKDataGridEx>("dgExchangeBill");
+                DataTable bills = new DataTable("bill");
+                bills.Columns.Add("date");
+                bills.Rows.Add("2026-12-01");
+                bills.Rows.Add("2026-12-14");
+                grid.TableStyles[0].MappingName = "bill";
+                grid.TableStyles[0].GridColumnStyles[0].MappingName = "date";
+                User.Focuses(grid);
+                grid.DataSource = bills;
+                User.Settle();
+                Rectangle cell = grid.GetCellBounds(1, 0);
+                Bitmap picture = new Bitmap(grid.Width, grid.Height);
+                grid.DrawToBitmap(picture, new Rectangle(Point.Empty, grid.Size));
+                Assert.Contains(Enumerable.Range(cell.Left, cell.Width),
+                    x => Enumerable.Range(cell.Top, cell.Height).Any(y => picture.GetPixel(x, y).GetBrightness() < 0.5f));
+            }
+        }
+
+        [Fact]
         public void InvoiceComboColumnWritesTheChosenValue()
         {
             using (FrmCustomer form = User.Opens())

@@ -30,6 +30,8 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
                 IKNumericTextBox payLimit = form.Find<IKNumericTextBox>("txtPayLimit");
                 User.Types(payLimit, "-1a2-.3.4");
                 Assert.Equal("-12.34", payLimit.Text);
+                User.Sends(payLimit, '５');
+                Assert.Equal("-12.34", payLimit.Text);
                 IKNumericTextBox nearlyBill = form.Find<IKNumericTextBox>("tbNearlyBill");
                 User.Types(nearlyBill, "3-.5");
                 Assert.Equal("35", nearlyBill.Text);

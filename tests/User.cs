@@ -1,5 +1,7 @@
+using System;
 using System.Diagnostics;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -48,6 +50,17 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
             Focuses(control);
             control.Text = "";
             Process.Start("xdotool", "type --delay 5 -- \"" + text + "\"").WaitForExit();
+            Settle();
+        }
+
+        /// <summary>
+        /// Hands the control a typed character as the system does, for one that xdotool cannot
+        /// type, such as an input method's full-width digit.
+        /// </summary>
+        public static void Sends(Control control, char c)
+        {
+            object[] message = { Message.Create(control.Handle, 0x0102, (IntPtr)c, IntPtr.Zero) };
+            typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, message);
             Settle();
         }
 

@@ -45,14 +45,14 @@ namespace Infoking.BizPeri.Windows.Control
         }
 
         /// <summary>
-        /// Refuses every key but digits, a leading minus and, in Double mode with decimals, one
-        /// decimal point.
+        /// Refuses every key but the digits 0 to 9, a leading minus and, in Double mode with
+        /// decimals, one decimal point.
         /// </summary>
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
             string rest = Text.Remove(SelectionStart, SelectionLength);
             char c = e.KeyChar;
-            e.Handled = !(char.IsDigit(c) || char.IsControl(c)
+            e.Handled = !(c >= '0' && c <= '9' || char.IsControl(c)
                 || c == '-' && SelectionStart == 0 && !rest.Contains("-")
                 || c == '.' && NumericalMode == NumericalMode.Double && NumberDecimalDigits > 0 && !rest.Contains("."));
             base.OnKeyPress(e);
